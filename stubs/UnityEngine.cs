@@ -61,7 +61,7 @@ namespace UnityEngine {
 
 	public static class Application {
 		public static void OpenURL(string url) => Debug.Log($"Open URL {url}");
-		public static void LoadLevel(string name) => SceneManagement.SceneManager.LoadScene(name);
+		public static void LoadLevel(string name) => Debug.Log($"Load scene {name}");
 	}
 
 	public static class AudioListener { public static float volume; }
@@ -78,8 +78,4 @@ namespace UnityEngine {
 	public static class Debug { public static void Log(object message) => Console.WriteLine(message); }
 }
 
-namespace UnityEngine.SceneManagement {
-	public static class SceneManager {
-		public static void LoadScene(string sceneName) => Debug.Log($"Load scene {sceneName}");
-	}
-}
+namespace UnityEngine.SceneManagement { }
