@@ -43,7 +43,7 @@ public class Tests {
 		Assert.Equal("AdMob showNativeBannerRelative 280x80 TOP_RIGHT Native1;AdMob showNativeBannerRelative 280x250 BOTTOM_LEFT Native2;"
 			+ "AdMob showNativeBannerRelative 280x250 BOTTOM_RIGHT Native3;", natives);
 		Assert.Equal(natives, Events("func5"));
-		Assert.Equal("AdMob showBannerRelative 320x50 TOP_LEFT defaultBanner;AdMob removeNativeBanner defaultNativeBanner;", Events("func1\nfunc6"));
+		Assert.Equal("AdMob showBannerRelative 320x50 TOP_LEFT defaultBanner;AdMob removeNativeBanner Native1;AdMob removeNativeBanner Native2;AdMob removeNativeBanner Native3;", Events("func1\nfunc6"));
 	}
 
 	[Fact]
