@@ -12,8 +12,8 @@ public class buttonmanager1 : MonoBehaviour {
 	void Update () {
 	
 	}
-	public void openurl(string a){
-		Application.OpenURL (a);
+	public void openurl(string url){
+		Application.OpenURL (url);
 	}
 	//다른씬 로드
 	public void loadscene(string scenename){	
