@@ -7,7 +7,7 @@ public class Material_Texture_Change : MonoBehaviour {
 	public Material m;
 	public Texture[] t; 
 	// Use this for initialization
-	public static int c;
+	public static int index;
 	void Start () {
 
 		
@@ -19,13 +19,13 @@ public class Material_Texture_Change : MonoBehaviour {
 	}
 	public void changecolor()
 	{
-		c++;
-		if (c>t.Length-1)
+		index++;
+		if (index>t.Length-1)
 		{
-			c = 0;
+			index = 0;
 		}
-		Debug.Log(c+"cuurent index");
-		m.SetTexture("_MainTex",t[c]);
+		Debug.Log(index+"cuurent index");
+		m.SetTexture("_MainTex",t[index]);
 
 
 

@@ -54,7 +54,7 @@ public class Tests {
 
 	[Fact]
 	public void ChangecolorWrapsToTheFirstTexture() {
-		Material_Texture_Change.c = 1;
+		Material_Texture_Change.index = 1;
 		Assert.Equal("2cuurent index;Ball._MainTex = blue;0cuurent index;Ball._MainTex = red;", Events("changecolor\nchangecolor"));
 	}
 
